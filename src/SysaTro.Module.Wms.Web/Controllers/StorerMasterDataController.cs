@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Threading.Tasks;
-using SysaTro.Lib.Module.AspNetCore.Attributes;
 using SysaTro.Module.Wms.Application.StorerMasterDataService;
 using SysaTro.Module.Wms.Application.StorerMasterDataService.ViewModels;
 using SysaTro.Module.Wms.Domain.StorerMasterData.Models;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using SysaTro.Lib.Module.AspNetCore.Attributes;
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Application.TransmitLogService;
 using SysaTro.Module.Wms.Application.TransmitLogService.ViewModels;

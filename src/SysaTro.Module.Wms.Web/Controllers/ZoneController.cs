@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Threading.Tasks;
-using SysaTro.Lib.Module.AspNetCore.Attributes;
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Application.ZoneService;
 using SysaTro.Module.Wms.Application.ZoneService.ViewModels;

@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.BarcodeInfoService.ViewModels
+{
+    public class BarcodeInfoUpdateModel : BarcodeInfoAddModel
+    {
+        public long Id { get; set; }
+    }
+}

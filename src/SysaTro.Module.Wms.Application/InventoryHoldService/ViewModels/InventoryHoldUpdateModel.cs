@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.InventoryHoldService.ViewModels
+{
+    public class InventoryHoldUpdateModel : InventoryHoldAddModel
+    {
+        public long Id { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SysaTro.Module.Wms.Application.InventoryService.ViewModels
+{
+    public class InventoryCreateModel : InventoryBaseModel
+    {
+    }
+}

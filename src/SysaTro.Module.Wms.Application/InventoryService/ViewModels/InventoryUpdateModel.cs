@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.InventoryService.ViewModels
+{
+    public class InventoryUpdateModel : InventoryAddModel
+    {
+        public long Id { get; set; }
+    }
+}

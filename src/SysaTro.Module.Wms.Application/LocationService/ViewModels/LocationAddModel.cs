@@ -1,0 +1,6 @@
+namespace SysaTro.Module.Wms.Application.LocationService.ViewModels
+{
+    public class LocationAddModel : LocationBaseModel
+    {
+    }
+}

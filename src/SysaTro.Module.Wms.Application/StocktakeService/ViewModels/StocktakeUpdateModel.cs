@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.StocktakeService.ViewModels
+{
+    public class StocktakeUpdateModel : StocktakeAddModel
+    {
+        public long Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.WarehouseService.ViewModels
+{
+    public class WarehouseUpdateModel : WarehouseAddModel
+    {
+        public int Id { get; set; }
+    }
+}

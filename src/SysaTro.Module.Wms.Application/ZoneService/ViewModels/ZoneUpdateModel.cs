@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Application.ZoneService.ViewModels
+{
+    public class ZoneUpdateModel : ZoneAddModel
+    {
+        public int Id { get; set; }
+    }
+}

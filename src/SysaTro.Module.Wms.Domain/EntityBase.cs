@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Domain
+{
+    public abstract class EntityBase<TKey>
+    {
+        public TKey Id { get; set; }
+    }
+}

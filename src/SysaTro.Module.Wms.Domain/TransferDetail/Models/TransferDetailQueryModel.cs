@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Domain.TransferDetail.Models
+{
+    public class TransferDetailQueryModel
+    {
+        public long? TransferId { get; set; }
+    }
+}

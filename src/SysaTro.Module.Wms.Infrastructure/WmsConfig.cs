@@ -1,0 +1,7 @@
+namespace SysaTro.Module.Wms.Infrastructure
+{
+    public class WmsConfig
+    {
+        public string ExportPath { get; set; } = Path.GetTempPath();
+    }
+}

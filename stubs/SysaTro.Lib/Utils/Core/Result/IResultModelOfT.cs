@@ -1,0 +1,8 @@
+// 替身: SysaTro.Lib 框架库的替代实现, 只含本模块调用的成员
+namespace SysaTro.Lib.Utils.Core.Result
+{
+    public interface IResultModel<out T> : IResultModel
+    {
+        T Data { get; }
+    }
+}
