@@ -1,5 +1,6 @@
 using Mapster;
 using Microsoft.EntityFrameworkCore;
+using MiniExcelLibs;
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Domain;
 using SysaTro.Module.Wms.Infrastructure;
@@ -59,6 +60,15 @@ namespace SysaTro.Module.Wms.Application.Core
             model.Adapt(entity);
             await _db.SaveChangesAsync();
             return ResultModel.Success();
+        }
+
+        protected async Task<IResultModel<ExportFileModel>> Export(TQueryModel model, string exportPath)
+        {
+            var rows = await _db.Set<TEntity>().Filter(model).ToListAsync();
+            var fileName = $"{typeof(TEntity).Name}-{Guid.NewGuid():N}.xlsx";
+            var path = Path.Combine(Directory.CreateDirectory(exportPath).FullName, fileName);
+            MiniExcel.SaveAs(path, rows);
+            return ResultModel.Success(new ExportFileModel { Path = path, FileName = fileName });
         }
     }
 }

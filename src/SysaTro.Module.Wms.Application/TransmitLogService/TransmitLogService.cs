@@ -1,3 +1,4 @@
+using SysaTro.Lib.Config.Abstractions;
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Application.Core;
 using SysaTro.Module.Wms.Application.TransmitLogService.ViewModels;
@@ -9,13 +10,16 @@ namespace SysaTro.Module.Wms.Application.TransmitLogService
 {
     public class TransmitLogService : CrudService<TransmitLogEntity, long, TransmitLogAddModel, TransmitLogUpdateModel, TransmitLogQueryModel>, ITransmitLogService
     {
-        public TransmitLogService(WmsDbContext db) : base(db)
+        private readonly IConfigProvider _configProvider;
+
+        public TransmitLogService(WmsDbContext db, IConfigProvider configProvider) : base(db)
         {
+            _configProvider = configProvider;
         }
 
         public Task<IResultModel<ExportFileModel>> ExportLocation(TransmitLogQueryModel model)
         {
-            return Task.FromResult<IResultModel<ExportFileModel>>(new ResultModel<ExportFileModel> { Msg = "未实现" });
+            return Export(model, _configProvider.Get<WmsConfig>().ExportPath);
         }
     }
 }
