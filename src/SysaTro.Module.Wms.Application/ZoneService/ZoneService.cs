@@ -1,6 +1,8 @@
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Application.Core;
 using SysaTro.Module.Wms.Application.ZoneService.ViewModels;
+using SysaTro.Module.Wms.Domain.EnumCommon;
+using SysaTro.Module.Wms.Domain.Location;
 using SysaTro.Module.Wms.Domain.Zone;
 using SysaTro.Module.Wms.Domain.Zone.Models;
 using SysaTro.Module.Wms.Infrastructure;
@@ -13,9 +15,29 @@ namespace SysaTro.Module.Wms.Application.ZoneService
         {
         }
 
-        public Task<IResultModel> ZoneInit(ZoneInitModel model)
+        public async Task<IResultModel> ZoneInit(ZoneInitModel model)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            var zone = await _db.Set<ZoneEntity>().FindAsync(model.ZoneId);
+            if (zone == null)
+                return ResultModel.Failed("数据不存在");
+            var codes = _db.Set<LocationEntity>().Select(x => x.Code).ToHashSet();
+            for (var row = 1; row <= model.Rows; row++)
+                for (var column = 1; column <= model.Columns; column++)
+                    for (var layer = 1; layer <= model.Layers; layer++)
+                    {
+                        var group = $"{row:D2}-{column:D2}-{layer:D2}";
+                        if (codes.Add($"{zone.Code}-{group}"))
+                            _db.Add(new LocationEntity
+                            {
+                                ZoneId = zone.Id,
+                                Code = $"{zone.Code}-{group}",
+                                LocationType = model.LocationType,
+                                ZoneType = zone.ZoneType,
+                                InsideOrOutside = zone.ZoneType == ZoneType.仓库外层 ? "外层" : "内层",
+                                Group = group
+                            });
+                    }
+            return ResultModel.Success(await _db.SaveChangesAsync());
         }
     }
 }
