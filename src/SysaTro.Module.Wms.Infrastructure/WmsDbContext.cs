@@ -1,5 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using SysaTro.Module.Wms.Domain;
+using SysaTro.Module.Wms.Domain.Inventory;
+using SysaTro.Module.Wms.Domain.InventoryDetail;
 
 namespace SysaTro.Module.Wms.Infrastructure
 {
@@ -15,6 +17,11 @@ namespace SysaTro.Module.Wms.Infrastructure
             {
                 modelBuilder.Entity(type);
             }
+        }
+
+        public IQueryable<InventoryDetailEntity> ContainerDetails(string containerCode)
+        {
+            return Set<InventoryDetailEntity>().Where(d => Set<InventoryEntity>().Any(i => i.Id == d.InventoryId && i.ContainerCode == containerCode));
         }
     }
 }

@@ -1,6 +1,8 @@
+using Microsoft.EntityFrameworkCore;
 using SysaTro.Lib.Utils.Core.Result;
 using SysaTro.Module.Wms.Application.Core;
 using SysaTro.Module.Wms.Application.StocktakeService.ViewModels;
+using SysaTro.Module.Wms.Domain.EnumCommon;
 using SysaTro.Module.Wms.Domain.Stocktake;
 using SysaTro.Module.Wms.Domain.Stocktake.Models;
 using SysaTro.Module.Wms.Infrastructure;
@@ -15,27 +17,38 @@ namespace SysaTro.Module.Wms.Application.StocktakeService
 
         public Task<IResultModel> Send(List<StocktakeUpdateModel> models)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            return ChangeStatus(Tasks(models), StocktakeStatus.待派发, StocktakeStatus.已派发);
         }
 
         public Task<IResultModel> RevokeSend(List<StocktakeUpdateModel> models)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            return ChangeStatus(Tasks(models), StocktakeStatus.已派发, StocktakeStatus.待派发);
         }
 
-        public Task<IResultModel> StockTakeTaskData(StocktakeQueryModel model)
+        public async Task<IResultModel> StockTakeTaskData(StocktakeQueryModel model)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            return ResultModel.Success(await _db.Set<StocktakeEntity>().Filter(model).Where(x => x.Status == StocktakeStatus.已派发).ToListAsync());
         }
 
-        public Task<IResultModel> StockTakeSkuData(StocktakeQueryModel model)
+        public async Task<IResultModel> StockTakeSkuData(StocktakeQueryModel model)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            return ResultModel.Success(await _db.ContainerDetails(model.ContainerCode).ToListAsync());
         }
 
         public Task<IResultModel> StockTakeOutBound(StocktakeQueryModel model)
         {
-            return Task.FromResult(ResultModel.Failed("未实现"));
+            return ChangeStatus(_db.Set<StocktakeEntity>().Filter(model), StocktakeStatus.已派发, StocktakeStatus.已出库);
+        }
+
+        private IQueryable<StocktakeEntity> Tasks(List<StocktakeUpdateModel> models)
+        {
+            var ids = models.Select(x => x.Id).ToList();
+            return _db.Set<StocktakeEntity>().Where(x => ids.Contains(x.Id));
+        }
+
+        private async Task<IResultModel> ChangeStatus(IQueryable<StocktakeEntity> tasks, StocktakeStatus from, StocktakeStatus to)
+        {
+            return ResultModel.Success(await tasks.Where(x => x.Status == from).ExecuteUpdateAsync(s => s.SetProperty(x => x.Status, to)));
         }
     }
 }
