@@ -47,7 +47,7 @@ namespace SysaTro.Module.Wms.Application.StocktakeDifferenceService
             var result = inventory == null ? ResultModel.Failed("数据不存在") : await Update(model);
             if (!result.Successful)
                 return result;
-            var detail = await _db.Set<InventoryDetailEntity>().FirstOrDefaultAsync(x => x.InventoryId == inventory.Id && x.SkuCode == model.SkuCode);
+            var detail = await _db.ContainerDetails(model.ContainerCode).FirstOrDefaultAsync(x => x.SkuCode == model.SkuCode);
             if (detail == null)
             {
                 detail = new InventoryDetailEntity { InventoryId = inventory.Id, SkuCode = model.SkuCode };

@@ -26,11 +26,12 @@ namespace SysaTro.Module.Wms.Application.ZoneService
                     for (var layer = 1; layer <= model.Layers; layer++)
                     {
                         var group = $"{row:D2}-{column:D2}-{layer:D2}";
-                        if (codes.Add($"{zone.Code}-{group}"))
+                        var code = $"{zone.Code}-{group}";
+                        if (codes.Add(code))
                             _db.Add(new LocationEntity
                             {
                                 ZoneId = zone.Id,
-                                Code = $"{zone.Code}-{group}",
+                                Code = code,
                                 LocationType = model.LocationType,
                                 ZoneType = zone.ZoneType,
                                 InsideOrOutside = zone.ZoneType == ZoneType.仓库外层 ? "外层" : "内层",
