@@ -19,7 +19,6 @@ var module = new ModuleInitializer();
 module.ConfigureServices(builder.Services, null, builder.Environment, builder.Configuration);
 builder.Services.AddControllers(module.ConfigureMvc).AddApplicationPart(typeof(ModuleInitializer).Assembly);
 builder.Services.AddFluentValidationAutoValidation();
-ValidatorOptions.Global.DefaultClassLevelCascadeMode = CascadeMode.Stop;
 builder.Services.AddValidatorsFromAssemblyContaining<ModuleInitializer>();
 
 var app = builder.Build();

@@ -32,6 +32,7 @@ namespace SysaTro.Module.Wms.Tests
             Assert.Equal("ReceiptHeader.ReceiptType", Assert.Single(new ReceiptCreateValidator().Validate(model).Errors).PropertyName);
             model.ReceiptHeader.ReceiptType = "AB";
             Assert.True(new ReceiptCreateValidator().Validate(model).IsValid);
+            Assert.Equal("ReceiptHeader", Assert.Single(new ReceiptCreateValidator().Validate(new ReceiptCreateModel()).Errors).PropertyName);
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace SysaTro.Module.Wms.Web.Validators
     {
         public InventoryCreateValidator() : base()
         {
-            RuleFor(x => x.InventoryHeader.Lot).NotEmpty().MinimumLength(15).WithName("批号");
+            RuleFor(x => x.InventoryHeader.Lot).NotEmpty().MinimumLength(15).WithName("批号").When(x => x.InventoryHeader != null);
         }
     }
 

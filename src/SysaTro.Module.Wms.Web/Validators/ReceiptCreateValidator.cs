@@ -8,8 +8,8 @@ namespace SysaTro.Module.Wms.Web.Validators
         public ReceiptCreateValidator() : base()
         {
             RuleFor(x => x.ReceiptHeader).NotEmpty().WithName("收货表头实体");
-            RuleFor(x => x.ReceiptHeader.Details).NotEmpty().WithName("收货明细实体集合");
-            RuleFor(x => x.ReceiptHeader.ReceiptType).NotEmpty().MinimumLength(2).WithName("收货单类型");
+            RuleFor(x => x.ReceiptHeader.Details).NotEmpty().WithName("收货明细实体集合").When(x => x.ReceiptHeader != null);
+            RuleFor(x => x.ReceiptHeader.ReceiptType).NotEmpty().MinimumLength(2).WithName("收货单类型").When(x => x.ReceiptHeader != null);
         }
     }
 }
