@@ -22,9 +22,7 @@ namespace SysaTro.Module.Wms.Web.Controllers
         [HttpGet, Description("获取WMS配置信息"), Common]
         public IResultModel Get()
         {
-            var dataResult = _configProvider.Get<WmsConfig>();
-
-            return ResultModel.Success(dataResult);
+            return ResultModel.Success(_configProvider.Get<WmsConfig>());
         }
     }
 }
