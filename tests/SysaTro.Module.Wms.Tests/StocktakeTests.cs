@@ -1,3 +1,5 @@
+using SysaTro.Module.Wms.Domain.EnumCommon;
+
 namespace SysaTro.Module.Wms.Tests
 {
     public class StocktakeTests : IClassFixture<WmsFactory>
@@ -25,7 +27,7 @@ namespace SysaTro.Module.Wms.Tests
             var counted = new[] { new { stocktakeId = id, containerCode = "CT1", skuCode = "SKU1", countQty = 7 }, new { stocktakeId = id, containerCode = "CT1", skuCode = "SKU2", countQty = 2 } };
             var lines = (await _factory.Post("stocktakedifference/stocktakedifferentadd", counted))["data"].AsArray();
             Assert.Equal([10m, 0m], lines.Select(x => (decimal)x["qty"]));
-            Assert.Equal("ST1", (string)Assert.Single((await _factory.Get("stocktake/query?status=3"))["data"].AsArray())["code"]);
+            Assert.Equal("ST1", (string)Assert.Single((await _factory.Get($"stocktake/query?status={StocktakeStatus.已完成}"))["data"].AsArray())["code"]);
 
             foreach (var line in lines)
             {

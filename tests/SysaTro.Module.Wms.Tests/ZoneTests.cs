@@ -1,4 +1,5 @@
 using System.Text.Json.Nodes;
+using SysaTro.Module.Wms.Domain.EnumCommon;
 
 namespace SysaTro.Module.Wms.Tests
 {
@@ -11,7 +12,7 @@ namespace SysaTro.Module.Wms.Tests
             _factory = factory;
         }
 
-        private async Task<JsonNode> InitZone(string code, int zoneType, int locationType, int rows)
+        private async Task<JsonNode> InitZone(string code, ZoneType zoneType, LocationType locationType, int rows)
         {
             var zoneId = (await _factory.Post("zone/add", new { areaId = 1, code, zoneType }))["data"];
             Assert.Equal(rows * 2, (int)(await _factory.Post("zone/init", new { zoneId, locationType, rows, columns = 2, layers = 1 }))["data"]);
@@ -21,7 +22,7 @@ namespace SysaTro.Module.Wms.Tests
         [Fact]
         public async Task InitAddsEachLocationOnce()
         {
-            var zoneId = await InitZone("ZA", 1, 1, 2);
+            var zoneId = await InitZone("ZA", ZoneType.仓库外层, LocationType.出入口, 2);
             Assert.Equal(0, (int)(await _factory.Post("zone/init", new { zoneId, rows = 2, columns = 2, layers = 1 }))["data"]);
             var ports = (await _factory.Post("stocktakedifference/inoroutportsget", new { zoneId }))["data"].AsArray();
             Assert.Equal(["ZA-01-01-01", "ZA-01-02-01", "ZA-02-01-01", "ZA-02-02-01"], ports.Select(x => (string)x["code"]).Order());
@@ -33,9 +34,9 @@ namespace SysaTro.Module.Wms.Tests
         [Fact]
         public async Task PortsAreTheInOrOutLocationsOfTheQuery()
         {
-            await InitZone("ZB", 0, 0, 1);
-            var zoneId = await InitZone("ZC", 0, 1, 1);
-            await InitZone("ZD", 0, 1, 1);
+            await InitZone("ZB", ZoneType.仓库内层, LocationType.立体仓储储位, 1);
+            var zoneId = await InitZone("ZC", ZoneType.仓库内层, LocationType.出入口, 1);
+            await InitZone("ZD", ZoneType.仓库内层, LocationType.出入口, 1);
             var ports = (await _factory.Post("stocktakedifference/inoroutportsget", new { zoneId }))["data"].AsArray();
             Assert.Equal(["ZC-01-01-01", "ZC-01-02-01"], ports.Select(x => (string)x["code"]).Order());
             Assert.Equal("内层", (string)ports[0]["insideOrOutside"]);
